@@ -40,4 +40,13 @@ namespace TestMySql.My {
         public MySettings() {
         }
     }
+
+    internal static class MySettingsProperty {
+
+        internal static global::TestMySql.My.MySettings Settings {
+            get {
+                return global::TestMySql.My.MySettings.Default;
+            }
+        }
+    }
 }
