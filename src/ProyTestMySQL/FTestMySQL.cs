@@ -90,9 +90,15 @@ namespace TestMySql
             par1.Direction = ParameterDirection.InputOutput;
             MiComando.Parameters.Add(par1);
 
-            MessageBox.Show(Conversions.ToString(MiComando.ExecuteScalar()));
-            MiConexion.Close();
-            MiComando.Dispose();
+            try
+            {
+                MessageBox.Show(Conversions.ToString(MiComando.ExecuteScalar()));
+            }
+            finally
+            {
+                MiConexion.Close();
+                MiComando.Dispose();
+            }
         }
     }
 }

@@ -54,6 +54,17 @@ namespace TestMySql.Tests
             using (var form = new FTestMySQL())
             {
                 form.Show();
+                // Si el procedimiento falla, el siguiente clic debe volver a funcionar
+                Ejecutar("RENAME TABLE tbl_name TO tbl_aparte");
+                try
+                {
+                    Assert.Throws<MySqlException>(() => form.BCouot.PerformClick());
+                }
+                finally
+                {
+                    Ejecutar("RENAME TABLE tbl_aparte TO tbl_name");
+                }
+
                 string mensaje = null;
                 var reloj = new Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
@@ -72,6 +83,15 @@ namespace TestMySql.Tests
                 form.BCouot.PerformClick();
 
                 Assert.Equal("2", mensaje);
+            }
+        }
+
+        private static void Ejecutar(string sql)
+        {
+            using (var conexion = new MySqlConnection("SERVER=127.0.0.1;Port=3306;DATABASE=test_db;UID=root;PWD="))
+            {
+                conexion.Open();
+                new MySqlCommand(sql, conexion).ExecuteNonQuery();
             }
         }
 
