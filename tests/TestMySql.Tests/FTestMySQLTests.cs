@@ -10,6 +10,8 @@ namespace TestMySql.Tests
 {
     public class FTestMySQLTests
     {
+        private const string Conexion = "SERVER=127.0.0.1;Port=3306;DATABASE=test_db;UID=root;PWD=";
+
         [Fact]
         public void ElProgramaAbreFTestMySQLYAvisaAlCerrar()
         {
@@ -55,14 +57,14 @@ namespace TestMySql.Tests
             {
                 form.Show();
                 // Si el procedimiento falla, el siguiente clic debe volver a funcionar
-                Ejecutar("RENAME TABLE tbl_name TO tbl_aparte");
+                MySqlHelper.ExecuteNonQuery(Conexion, "RENAME TABLE tbl_name TO tbl_aparte");
                 try
                 {
                     Assert.Throws<MySqlException>(() => form.BCouot.PerformClick());
                 }
                 finally
                 {
-                    Ejecutar("RENAME TABLE tbl_aparte TO tbl_name");
+                    MySqlHelper.ExecuteNonQuery(Conexion, "RENAME TABLE tbl_aparte TO tbl_name");
                 }
 
                 string mensaje = null;
@@ -86,18 +88,9 @@ namespace TestMySql.Tests
             }
         }
 
-        private static void Ejecutar(string sql)
-        {
-            using (var conexion = new MySqlConnection("SERVER=127.0.0.1;Port=3306;DATABASE=test_db;UID=root;PWD="))
-            {
-                conexion.Open();
-                new MySqlCommand(sql, conexion).ExecuteNonQuery();
-            }
-        }
-
         private static void PonerFilas(params string[] nombres)
         {
-            using (var conexion = new MySqlConnection("SERVER=127.0.0.1;Port=3306;DATABASE=test_db;UID=root;PWD="))
+            using (var conexion = new MySqlConnection(Conexion))
             {
                 conexion.Open();
                 new MySqlCommand("DELETE FROM tbl_name", conexion).ExecuteNonQuery();
