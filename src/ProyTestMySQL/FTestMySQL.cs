@@ -78,11 +78,10 @@ namespace TestMySql
 
         private void BCouot_Click(object sender, EventArgs e)
         {
-            var MiComando = new MySqlCommand();
             ParametroConexion();
             MiConexion.Open();
 
-            MiComando = MiConexion.CreateCommand();
+            var MiComando = MiConexion.CreateCommand();
             MiComando.CommandType = CommandType.StoredProcedure;
             MiComando.CommandText = "ProcTest";
 
