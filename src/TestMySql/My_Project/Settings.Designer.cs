@@ -21,8 +21,7 @@ namespace TestMySql.My {
         public static MySettings Default {
             get {
                 if (!addedHandler) {
-                    object obj = addedHandlerLockObject;
-                    global::System.Threading.Monitor.Enter(obj);
+                    global::System.Threading.Monitor.Enter(addedHandlerLockObject);
                     try {
                         if (!addedHandler) {
                             global::TestMySql.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
@@ -30,7 +29,7 @@ namespace TestMySql.My {
                         }
                     }
                     finally {
-                        global::System.Threading.Monitor.Exit(obj);
+                        global::System.Threading.Monitor.Exit(addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
